@@ -1,4 +1,3 @@
-using System;
 using Loom.Google.Protobuf.Collections;
 #region Designer generated code
 namespace Loom.Client.Internal.Protobuf {

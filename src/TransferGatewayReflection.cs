@@ -1,6 +1,5 @@
 #pragma warning disable 1591, 0612, 3021
 #region Designer generated code
-using Loom.Client.Internal;
 using pb = global::Loom.Google.Protobuf;
 using pbc = global::Loom.Google.Protobuf.Collections;
 using pbr = global::Loom.Google.Protobuf.Reflection;
